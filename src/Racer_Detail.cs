@@ -1,0 +1,7 @@
+namespace RacingGameKit.Helpers
+{
+    public class Racer_Detail
+    {
+        public float RacerHighestSpeedInRaceAsKm;
+    }
+}
