@@ -10,7 +10,7 @@ public class Tests
     [TestMethod]
     public void NullableIsFalseOnlyWhenNull()
     {
-        Assert.IsFalse((Nullable)null);
+        Assert.IsFalse((Nullable?)null);
         Assert.IsTrue(new Nullable());
     }
 
